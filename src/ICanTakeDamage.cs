@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface ICanTakeDamage
+{
+	void TakeDamage(float damage, Vector2 force, GameObject instigator);
+}

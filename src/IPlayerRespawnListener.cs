@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface IPlayerRespawnListener {
+
+	void OnPlayerRespawnInThisCheckPoint(CheckPoint checkpoint, Player player);
+}
